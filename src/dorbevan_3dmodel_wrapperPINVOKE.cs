@@ -14,15 +14,15 @@ class dorbevan_3dmodel_wrapperPINVOKE {
 
     static ExceptionArgumentDelegate argumentNullDelegate = new ExceptionArgumentDelegate(SetPendingArgumentNullException);
 
-    [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SWIGRegisterExceptionArgumentCallbacks_dorbevan_3dmodel_wrapper")]
-    public static extern void SWIGRegisterExceptionArgumentCallbacks(ExceptionArgumentDelegate argumentNullDelegate);
+    [DllImport("dorbevan_3dmodel_wrapper")]
+    public static extern void SWIGRegisterExceptionArgumentCallbacks_dorbevan_3dmodel_wrapper(ExceptionArgumentDelegate argumentNullDelegate);
 
     static void SetPendingArgumentNullException(string message, string paramName) {
       SWIGPendingException.Set(new ArgumentNullException(paramName, message));
     }
 
     static SWIGExceptionHelper() {
-      SWIGRegisterExceptionArgumentCallbacks(argumentNullDelegate);
+      SWIGRegisterExceptionArgumentCallbacks_dorbevan_3dmodel_wrapper(argumentNullDelegate);
     }
   }
 
@@ -53,619 +53,619 @@ class dorbevan_3dmodel_wrapperPINVOKE {
   static dorbevan_3dmodel_wrapperPINVOKE() {
   }
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttributeSet_SWIGSmartPtrUpcast")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoAttributeSet_SWIGSmartPtrUpcast(IntPtr jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttributeSet_addAttribute")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoAttributeSet_addAttribute(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttributeSet_apply")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoAttributeSet_apply(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttributeSet_attribute")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoAttributeSet_attribute(HandleRef jarg1, int jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttributeSet_classId")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern long SGGeoAttributeSet_classId(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttributeSet_className")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern string SGGeoAttributeSet_className(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttributeSet_clone")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoAttributeSet_clone(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttributeSet_clsID")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern long SGGeoAttributeSet_clsID();
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttributeSet_hasAttribute")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoAttributeSet_hasAttribute(HandleRef jarg1, int jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttributeSet_isClassIdOf")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoAttributeSet_isClassIdOf(long jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttributeSet_merge__SWIG_0")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoAttributeSet_merge__SWIG_0(HandleRef jarg1, HandleRef jarg2, bool jarg3);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttributeSet_merge__SWIG_1")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoAttributeSet_merge__SWIG_1(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttributeSet_revert")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoAttributeSet_revert(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttributeSet_setAttribute")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoAttributeSet_setAttribute(HandleRef jarg1, int jarg2, HandleRef jarg3);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttribute_SWIGSmartPtrUpcast")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoAttribute_SWIGSmartPtrUpcast(IntPtr jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttribute_apply")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoAttribute_apply(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttribute_attributeName")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern string SGGeoAttribute_attributeName(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttribute_attributeType")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern int SGGeoAttribute_attributeType(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttribute_className")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern string SGGeoAttribute_className(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttribute_clone")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoAttribute_clone(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttribute_clsID")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern long SGGeoAttribute_clsID();
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttribute_createObject")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoAttribute_createObject(int jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttribute_dynamicCast")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoAttribute_dynamicCast(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttribute_isClassIdOf")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoAttribute_isClassIdOf(long jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttribute_isMergeable")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoAttribute_isMergeable(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttribute_isRenderingAttribute")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoAttribute_isRenderingAttribute(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttribute_isVirtual")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoAttribute_isVirtual(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttribute_merge")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoAttribute_merge(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttribute_revert")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoAttribute_revert(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoAttribute_setVirtual")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoAttribute_setVirtual(HandleRef jarg1, bool jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_SWIGSmartPtrUpcast")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoMesh_SWIGSmartPtrUpcast(IntPtr jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_addColor")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoMesh_addColor(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_addIndex")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoMesh_addIndex(HandleRef jarg1, int jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_addNormal")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoMesh_addNormal(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_addPrimitive")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoMesh_addPrimitive(HandleRef jarg1, int jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_addTexCoord")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoMesh_addTexCoord(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_addVertex")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoMesh_addVertex(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_area")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern double SGGeoMesh_area(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_clear")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoMesh_clear(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_clone")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoMesh_clone(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_colors")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoMesh_colors(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_draw")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoMesh_draw(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_dynamicCast")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoMesh_dynamicCast(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_geometryType")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern int SGGeoMesh_geometryType(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_indices")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoMesh_indices(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_isEmpty")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoMesh_isEmpty(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_length__SWIG_0")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern double SGGeoMesh_length__SWIG_0(HandleRef jarg1, bool jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_length__SWIG_1")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern double SGGeoMesh_length__SWIG_1(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_meshType")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern int SGGeoMesh_meshType(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_normals")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoMesh_normals(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_primitives")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoMesh_primitives(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_setColors")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoMesh_setColors(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_setIndices")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoMesh_setIndices(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_setMeshType")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoMesh_setMeshType(HandleRef jarg1, int jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_setNormals")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoMesh_setNormals(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_setPrimitives")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoMesh_setPrimitives(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_setTexCoords")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoMesh_setTexCoords(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_setVertices")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoMesh_setVertices(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_setZ")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoMesh_setZ(HandleRef jarg1, double jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_singleGeometryType")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern int SGGeoMesh_singleGeometryType(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_texCoords")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoMesh_texCoords(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoMesh_vertices")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoMesh_vertices(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelDataSource_SWIGSmartPtrUpcast")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelDataSource_SWIGSmartPtrUpcast(IntPtr jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelDataSource_classId")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern long SGGeoModelDataSource_classId(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelDataSource_className")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern string SGGeoModelDataSource_className(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelDataSource_close")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelDataSource_close(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelDataSource_clsID")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern long SGGeoModelDataSource_clsID();
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelDataSource_fields")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelDataSource_fields(HandleRef jarg1, string jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelDataSource_filePath")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern string SGGeoModelDataSource_filePath(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelDataSource_getSourceInstance__SWIG_0")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelDataSource_getSourceInstance__SWIG_0(HandleRef jarg1, string jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelDataSource_getSourceInstance__SWIG_1")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelDataSource_getSourceInstance__SWIG_1(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelDataSource_isClassIdOf")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelDataSource_isClassIdOf(long jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelDataSource_isOpen")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelDataSource_isOpen(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelDataSource_loadAllSchemaInfo")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelDataSource_loadAllSchemaInfo(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelDataSource_loadSchemaInfo")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelDataSource_loadSchemaInfo(HandleRef jarg1, string jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelDataSource_modelTree")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelDataSource_modelTree(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelDataSource_open")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelDataSource_open(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelDataSource_saveModelTree")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelDataSource_saveModelTree(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelDataSource_saveModelTreeAs")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelDataSource_saveModelTreeAs(HandleRef jarg1, string jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelDataSource_supportDatsetType")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelDataSource_supportDatsetType(HandleRef jarg1, int jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_SWIGSmartPtrUpcast")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelFeatureSource_SWIGSmartPtrUpcast(IntPtr jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_alterCoordinateReference")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelFeatureSource_alterCoordinateReference(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_classId")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern long SGGeoModelFeatureSource_classId(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_className")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern string SGGeoModelFeatureSource_className(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_clsID")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern long SGGeoModelFeatureSource_clsID();
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_coordinateReference")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelFeatureSource_coordinateReference(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_datasetType")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern int SGGeoModelFeatureSource_datasetType(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_datasource")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelFeatureSource_datasource(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_dynamicCast")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelFeatureSource_dynamicCast(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_extent")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelFeatureSource_extent(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_featureCount")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern int SGGeoModelFeatureSource_featureCount(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_filePath")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern string SGGeoModelFeatureSource_filePath(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_getFeatures__SWIG_0")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelFeatureSource_getFeatures__SWIG_0(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_getFeatures__SWIG_1")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelFeatureSource_getFeatures__SWIG_1(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_isClassIdOf")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelFeatureSource_isClassIdOf(long jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_isEmpty")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelFeatureSource_isEmpty(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_isSpatial")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelFeatureSource_isSpatial(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_modelTree")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelFeatureSource_modelTree(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_saveModelTree")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelFeatureSource_saveModelTree(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_saveModelTreeAs")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelFeatureSource_saveModelTreeAs(HandleRef jarg1, string jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_schemaInfo")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelFeatureSource_schemaInfo(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_sourceType")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern int SGGeoModelFeatureSource_sourceType(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelFeatureSource_supportGeometry")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelFeatureSource_supportGeometry(HandleRef jarg1, int jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelLayer_SWIGSmartPtrUpcast")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelLayer_SWIGSmartPtrUpcast(IntPtr jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelLayer_classId")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern long SGGeoModelLayer_classId(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelLayer_className")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern string SGGeoModelLayer_className(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelLayer_clearSelection")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelLayer_clearSelection(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelLayer_clone")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelLayer_clone(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelLayer_clsID")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern long SGGeoModelLayer_clsID();
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelLayer_createObject")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelLayer_createObject(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelLayer_isClassIdOf")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelLayer_isClassIdOf(long jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelLayer_modelTree")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelLayer_modelTree(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelLayer_select")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelLayer_select(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, bool jarg4, HandleRef jarg5);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelLayer_selectByIds")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelLayer_selectByIds(HandleRef jarg1, HandleRef jarg2, int jarg3);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNodeCallback_SWIGSmartPtrUpcast")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelTreeNodeCallback_SWIGSmartPtrUpcast(IntPtr jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNodeCallback_classId")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern long SGGeoModelTreeNodeCallback_classId(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNodeCallback_className")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern string SGGeoModelTreeNodeCallback_className(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNodeCallback_clsID")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern long SGGeoModelTreeNodeCallback_clsID();
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNodeCallback_isClassIdOf")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelTreeNodeCallback_isClassIdOf(long jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNodeCallback_selectionChanged")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelTreeNodeCallback_selectionChanged(HandleRef jarg1, HandleRef jarg2, bool jarg3);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNodeCallback_switchChanged")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelTreeNodeCallback_switchChanged(HandleRef jarg1, HandleRef jarg2, bool jarg3);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_SWIGSmartPtrUpcast")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelTreeNode_SWIGSmartPtrUpcast(IntPtr jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_addCallback")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelTreeNode_addCallback(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_addChild")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelTreeNode_addChild(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_addModel")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelTreeNode_addModel(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_addModels")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelTreeNode_addModels(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_bbox")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelTreeNode_bbox(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_children")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelTreeNode_children(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_classId")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern long SGGeoModelTreeNode_classId(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_className")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern string SGGeoModelTreeNode_className(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_clsID")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern long SGGeoModelTreeNode_clsID();
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_description")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern string SGGeoModelTreeNode_description(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_entityAliasName")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern string SGGeoModelTreeNode_entityAliasName(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_entityName")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern string SGGeoModelTreeNode_entityName(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_guid")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern string SGGeoModelTreeNode_guid(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_hasKey")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelTreeNode_hasKey(HandleRef jarg1, string jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_isClassIdOf")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelTreeNode_isClassIdOf(long jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_isInterior")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelTreeNode_isInterior(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_isSelected")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelTreeNode_isSelected(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_isSwitchOn")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelTreeNode_isSwitchOn(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_isVirtual")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelTreeNode_isVirtual(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_models")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelTreeNode_models(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_name")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern string SGGeoModelTreeNode_name(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_numChildren")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern int SGGeoModelTreeNode_numChildren(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_parent")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelTreeNode_parent(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_removeCallback")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelTreeNode_removeCallback(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_setBBox")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelTreeNode_setBBox(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_setDescription")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelTreeNode_setDescription(HandleRef jarg1, string jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_setEntityAliasName")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelTreeNode_setEntityAliasName(HandleRef jarg1, string jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_setEntityName")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelTreeNode_setEntityName(HandleRef jarg1, string jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_setGuid")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelTreeNode_setGuid(HandleRef jarg1, string jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_setInterior")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelTreeNode_setInterior(HandleRef jarg1, bool jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_setName")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelTreeNode_setName(HandleRef jarg1, string jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_setSelected")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelTreeNode_setSelected(HandleRef jarg1, bool jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_setSwitch")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelTreeNode_setSwitch(HandleRef jarg1, bool jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_setValue")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelTreeNode_setValue(HandleRef jarg1, string jarg2, HandleRef jarg3);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_setVirtual")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelTreeNode_setVirtual(HandleRef jarg1, bool jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTreeNode_value")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelTreeNode_value(HandleRef jarg1, string jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTree_SWIGSmartPtrUpcast")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelTree_SWIGSmartPtrUpcast(IntPtr jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTree_classId")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern long SGGeoModelTree_classId(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTree_className")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern string SGGeoModelTree_className(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTree_clsID")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern long SGGeoModelTree_clsID();
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTree_isClassIdOf")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModelTree_isClassIdOf(long jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTree_root")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModelTree_root(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModelTree_setRoot")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void SGGeoModelTree_setRoot(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModel_SWIGSmartPtrUpcast")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModel_SWIGSmartPtrUpcast(IntPtr jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModel_attributeSet")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModel_attributeSet(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModel_className")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern string SGGeoModel_className(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModel_clsID")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern long SGGeoModel_clsID();
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModel_createObject")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModel_createObject(int jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModel_draw")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModel_draw(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModel_dynamicCast__SWIG_0")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModel_dynamicCast__SWIG_0(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModel_dynamicCast__SWIG_1")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeoModel_dynamicCast__SWIG_1(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModel_id")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern int SGGeoModel_id(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeoModel_isClassIdOf")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeoModel_isClassIdOf(long jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeometry3D_SWIGSmartPtrUpcast")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeometry3D_SWIGSmartPtrUpcast(IntPtr jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeometry3D_className")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern string SGGeometry3D_className(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeometry3D_clsID")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern long SGGeometry3D_clsID();
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeometry3D_createObject")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeometry3D_createObject(int jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeometry3D_dynamicCast__SWIG_0")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeometry3D_dynamicCast__SWIG_0(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeometry3D_dynamicCast__SWIG_1")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr SGGeometry3D_dynamicCast__SWIG_1(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="SGGeometry3D_isClassIdOf")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern bool SGGeometry3D_isClassIdOf(long jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="delete_SGGeoAttribute")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void delete_SGGeoAttribute(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="delete_SGGeoAttributeSet")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void delete_SGGeoAttributeSet(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="delete_SGGeoMesh")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void delete_SGGeoMesh(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="delete_SGGeoModel")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void delete_SGGeoModel(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="delete_SGGeoModelDataSource")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void delete_SGGeoModelDataSource(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="delete_SGGeoModelFeatureSource")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void delete_SGGeoModelFeatureSource(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="delete_SGGeoModelLayer")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void delete_SGGeoModelLayer(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="delete_SGGeoModelTree")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void delete_SGGeoModelTree(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="delete_SGGeoModelTreeNode")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void delete_SGGeoModelTreeNode(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="delete_SGGeoModelTreeNodeCallback")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void delete_SGGeoModelTreeNodeCallback(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="delete_SGGeometry3D")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern void delete_SGGeometry3D(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="new_SGGeoAttributeSet")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr new_SGGeoAttributeSet();
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="new_SGGeoMesh__SWIG_0")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr new_SGGeoMesh__SWIG_0();
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="new_SGGeoMesh__SWIG_1")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr new_SGGeoMesh__SWIG_1(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="new_SGGeoMesh__SWIG_2")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr new_SGGeoMesh__SWIG_2(HandleRef jarg1, HandleRef jarg2, int jarg3);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="new_SGGeoMesh__SWIG_3")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr new_SGGeoMesh__SWIG_3(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="new_SGGeoModelDataSource")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr new_SGGeoModelDataSource(HandleRef jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="new_SGGeoModelFeatureSource")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr new_SGGeoModelFeatureSource(HandleRef jarg1, HandleRef jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="new_SGGeoModelTree")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr new_SGGeoModelTree();
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="new_SGGeoModelTreeNodeCallback")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr new_SGGeoModelTreeNodeCallback();
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="new_SGGeoModelTreeNode__SWIG_0")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr new_SGGeoModelTreeNode__SWIG_0(string jarg1, string jarg2);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="new_SGGeoModelTreeNode__SWIG_1")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr new_SGGeoModelTreeNode__SWIG_1(string jarg1);
 
-  [DllImport("dorbevan_3dmodel_wrapper", EntryPoint="new_SGGeoModelTreeNode__SWIG_2")]
+  [DllImport("dorbevan_3dmodel_wrapper")]
   public static extern IntPtr new_SGGeoModelTreeNode__SWIG_2();
 }
 
