@@ -104,6 +104,8 @@ struct Model : Geometry3D {
   Model();
   virtual bool draw(void* context) = 0;
 };
+// Makes later models' ids skip past one read back from a file.
+void reserveModelId(int id);
 struct Mesh : Model {
   int type = Triangles;
   Point3dArray verts, normals, texCoords;
