@@ -54,11 +54,12 @@ API void SGGeoAttributeSet_apply(AttributeSet* s) {
 API void SGGeoAttributeSet_revert(AttributeSet* s) {
   for (auto& e : s->attrs) SGGeoAttribute_revert(e.second.get());
 }
-API AttributeSet* SGGeoAttributeSet_clone(AttributeSet* s) {
+AttributeSet* cloneSet(AttributeSet* s) {
   AttributeSet* c = new AttributeSet;
   for (auto& e : s->attrs) c->attrs[e.first] = clone(e.second.get());
-  return give(c);
+  return c;
 }
+API AttributeSet* SGGeoAttributeSet_clone(AttributeSet* s) { return give(cloneSet(s)); }
 API void SGGeoAttributeSet_merge__SWIG_0(AttributeSet* s, AttributeSet* o, int onlyRendering) {
   if (!o) return raiseNull("other");
   for (auto& e : o->attrs) {

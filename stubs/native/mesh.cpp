@@ -36,11 +36,7 @@ static Mesh* copy(const Mesh& o) {
   Mesh* m = new Mesh;
   m->type = o.type, m->verts = o.verts, m->normals = o.normals, m->texCoords = o.texCoords;
   m->inds = o.inds, m->prims = o.prims, m->colors = o.colors;
-  for (auto& e : o.attrs->attrs) {
-    Attribute* a = new Attribute(e.second->type);
-    a->virt = e.second->virt, a->applied = e.second->applied;
-    m->attrs->attrs[e.first] = a;
-  }
+  m->attrs = cloneSet(o.attrs.get());
   return m;
 }
 

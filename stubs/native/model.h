@@ -97,6 +97,7 @@ struct AttributeSet : Obj {
   std::map<int, Ref<Attribute>> attrs;
   int cls() const override { return SGGeoAttributeSet_ID; }
 };
+AttributeSet* cloneSet(AttributeSet* s);  // a new set holding clones of the attributes
 
 struct Model : Geometry3D {
   int id;
