@@ -28,10 +28,8 @@ Layer* GeoLayer::clone() {
 
 bool GeoLayer::select(SGMap*, RectF* r, bool isPoint, FeatureIDs* ids) {
   if (!r) { raiseNull("rect"); return false; }
-  std::vector<std::pair<Node*, Model*>> features;
-  collectModels(rootOf(this), features);
   selection.clear();
-  for (auto& f : features) {
+  for (auto& f : features(src.get())) {
     BoundingBox b = modelBox(f.second);
     bool hit = isPoint ? b.minx <= r->x && r->x <= b.maxx && b.miny <= r->y && r->y <= b.maxy
                        : b.minx <= r->x + r->w && r->x <= b.maxx && b.miny <= r->y + r->h && r->y <= b.maxy;

@@ -211,8 +211,9 @@ struct GeoFeatureSource : FeatureSource {
   bool isEmpty() override;
   bool supportGeometry(int type) override;
 };
-// The models of a tree, depth first: a feature's id is its model's id().
-void collectModels(Node* node, std::vector<std::pair<Node*, Model*>>& out);
+// A source's features: the models of its tree, depth first, with their nodes; a feature's id is
+// its model's id().
+std::vector<std::pair<Node*, Model*>> features(GeoFeatureSource* s);
 BoundingBox modelBox(Model* m);
 
 struct Layer : Obj {

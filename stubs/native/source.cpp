@@ -106,7 +106,7 @@ static bool get(std::istream& i, Node* n) {
   return true;
 }
 
-void collectModels(Node* node, std::vector<std::pair<Node*, Model*>>& out) {
+static void collectModels(Node* node, std::vector<std::pair<Node*, Model*>>& out) {
   if (!node) return;
   for (auto& m : node->models) out.push_back({node, m.get()});
   for (auto& c : node->children) collectModels(c.get(), out);
@@ -205,7 +205,7 @@ SchemaInfo* GeoDataSource::loadSchemaInfo(const std::string& t) {
 
 bool GeoDataSource::supportDatasetType(int type) { return type == DT_Model3D; }
 
-static std::vector<std::pair<Node*, Model*>> features(GeoFeatureSource* s) {
+std::vector<std::pair<Node*, Model*>> features(GeoFeatureSource* s) {
   std::vector<std::pair<Node*, Model*>> out;
   if (s->ds->tree) collectModels(s->ds->tree->root.get(), out);
   return out;
