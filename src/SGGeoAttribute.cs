@@ -25,7 +25,7 @@ public class SGGeoAttribute : ISGDispatch {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if(swigCMemOwnDerived) {
-          swigCMemOwnDerived = true;
+          swigCMemOwnDerived = false;
           dorbevan_3dmodel_wrapperPINVOKE.delete_SGGeoAttribute(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -27,7 +27,7 @@ public class SGGeoMesh : SGGeoModel {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwnDerived) {
-          swigCMemOwnDerived = true;
+          swigCMemOwnDerived = false;
           dorbevan_3dmodel_wrapperPINVOKE.delete_SGGeoMesh(swigCPtr);
         }
         // The handle is cleared even when it was not owned, so later calls through this wrapper

@@ -27,7 +27,7 @@ public class SGGeoModel : SGGeometry3D {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwnDerived) {
-          swigCMemOwnDerived = true;
+          swigCMemOwnDerived = false;
           dorbevan_3dmodel_wrapperPINVOKE.delete_SGGeoModel(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

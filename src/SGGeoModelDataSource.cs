@@ -27,7 +27,7 @@ public class SGGeoModelDataSource : SGAbstractDatasource {
 	      // delete and only run the base disposal.
 	      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
 	        if (swigCMemOwnDerived) {
-	          swigCMemOwnDerived = true;
+	          swigCMemOwnDerived = false;
 	          dorbevan_3dmodel_wrapperPINVOKE.delete_SGGeoModelDataSource(swigCPtr);
 	        }
 	        // The handle is cleared before base disposal, so any later call through this wrapper
@@ -189,8 +189,8 @@ public class SGGeoModelDataSource : SGAbstractDatasource {
   }
 
   public string filePath() {
-    // Unlike the other instance calls, this one never checks for a pending native error.
     string ret = dorbevan_3dmodel_wrapperPINVOKE.SGGeoModelDataSource_filePath(swigCPtr);
+    if (dorbevan_3dmodel_wrapperPINVOKE.SWIGPendingException.Pending) throw dorbevan_3dmodel_wrapperPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -24,7 +24,7 @@ public class SGGeoModelFeatureSource : SGAbstractFeatureSource {
 	      // base disposal.
 	      if (swigCPtr.Handle != global::System.IntPtr.Zero) {
 	        if (swigCMemOwnDerived) {
-	          swigCMemOwnDerived = true;
+	          swigCMemOwnDerived = false;
 	          dorbevan_3dmodel_wrapperPINVOKE.delete_SGGeoModelFeatureSource(swigCPtr);
 	        }
 	        // Clearing before base disposal makes later calls on this wrapper pass a null pointer.
@@ -121,8 +121,8 @@ public class SGGeoModelFeatureSource : SGAbstractFeatureSource {
   }
 
   public virtual string filePath() {
-    // This call never checks for a pending native error.
     string ret = dorbevan_3dmodel_wrapperPINVOKE.SGGeoModelFeatureSource_filePath(swigCPtr);
+    if (dorbevan_3dmodel_wrapperPINVOKE.SWIGPendingException.Pending) throw dorbevan_3dmodel_wrapperPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -26,7 +26,7 @@ public class SGGeoModelLayer : SGVectorMapLayer {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwnDerived) {
-          swigCMemOwnDerived = true;
+          swigCMemOwnDerived = false;
           dorbevan_3dmodel_wrapperPINVOKE.delete_SGGeoModelLayer(swigCPtr);
         }
         // The handle is cleared even when this wrapper did not own the object. After this point

@@ -25,7 +25,7 @@ public class SGGeoModelTree : ISGDispatch {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwnDerived) {
-          swigCMemOwnDerived = true;
+          swigCMemOwnDerived = false;
           dorbevan_3dmodel_wrapperPINVOKE.delete_SGGeoModelTree(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

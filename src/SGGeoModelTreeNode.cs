@@ -26,7 +26,7 @@ public class SGGeoModelTreeNode : ISGDispatch {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwnDerived) {
-          swigCMemOwnDerived = true;
+          swigCMemOwnDerived = false;
           dorbevan_3dmodel_wrapperPINVOKE.delete_SGGeoModelTreeNode(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -18,7 +18,7 @@ namespace com.smart.core {
         if(swigCPtr.Handle != global::System.IntPtr.Zero) {
           if (swigCMemOwnDerived) {
             // The native delete runs only when this wrapper owns the pointer.
-            swigCMemOwnDerived = true;
+            swigCMemOwnDerived = false;
             dorbevan_3dmodel_wrapperPINVOKE.delete_SGGeoModelTreeNodeCallback(swigCPtr);
           }
           // Zeroing the handle makes a second Dispose skip the native delete.

@@ -26,7 +26,7 @@ public class SGGeometry3D : SGAbstractGeometry {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwnDerived) {
-          swigCMemOwnDerived = true;
+          swigCMemOwnDerived = false;
           dorbevan_3dmodel_wrapperPINVOKE.delete_SGGeometry3D(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
