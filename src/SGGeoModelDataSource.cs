@@ -46,14 +46,14 @@ public class SGGeoModelDataSource : SGAbstractDatasource {
   /// against a wrapper whose ptr() is 0x10 gives false.
   /// </summary>
   public static bool operator==(SGGeoModelDataSource a1, SGGeoModelDataSource a2) {
-  	ulong ptr2 = a2?.ptr()?? (ulong)0;
+  	ulong ptr2 = a2?.ptr() ?? 0;
     // Casting to object here avoids calling this operator recursively on the null test.
-    ulong ptr = (ulong)((object)a1 != null ? a1.ptr() : 0);
+    ulong ptr = (object)a1 != null ? a1.ptr() : 0;
 
-    if ((ulong)ptr == 0) return (ulong)ptr2 == 0;
-    else if ((ulong)ptr2 == 0) return false;
+    if (ptr == 0) return ptr2 == 0;
+    else if (ptr2 == 0) return false;
     // This is reached only when both pointers are non-zero.
-    return (bool)a1.isEqual((ulong)ptr2);
+    return a1.isEqual(ptr2);
   }
 
   public static global::System.Runtime.InteropServices.HandleRef getCPtr(SGGeoModelDataSource obj) {

@@ -41,13 +41,13 @@ public class SGGeoModelFeatureSource : SGAbstractFeatureSource {
   /// and two non-null wrappers are equal when isEqual says so.
   /// </summary>
   public static bool operator==(SGGeoModelFeatureSource a1, SGGeoModelFeatureSource a2) {
-  	ulong ptr2 = a2?.ptr()?? (ulong)0;
+  	ulong ptr2 = a2?.ptr() ?? 0;
     // The object cast keeps the null test from re-entering this operator.
-    ulong ptr = (ulong)((object)a1 != null ? a1.ptr() : 0);
+    ulong ptr = (object)a1 != null ? a1.ptr() : 0;
 
-    if ((ulong)ptr == 0) return (ulong)ptr2 == 0;
-    else if ((ulong)ptr2 == 0) return false;
-    return (bool)a1.isEqual((ulong)ptr2);
+    if (ptr == 0) return ptr2 == 0;
+    else if (ptr2 == 0) return false;
+    return a1.isEqual(ptr2);
   }
 
   public static global::System.Runtime.InteropServices.HandleRef getCPtr(SGGeoModelFeatureSource obj) {

@@ -32,7 +32,7 @@ namespace com.smart.core {
     public static bool operator ==(SGGeoModelTreeNodeCallback a1, SGGeoModelTreeNodeCallback a2) {
       // Two null or zero pointers compare equal; one zero and one non-zero compare unequal;
       // otherwise the native isEqual decides, so reference identity is never used.
-      return (a1?.ptr() ?? 0) == 0 ? (a2?.ptr() ?? 0) == 0 : (a2?.ptr() ?? 0) == 0 ? false : a1.isEqual((ulong)(a2?.ptr() ?? 0));
+      return (a1?.ptr() ?? 0) == 0 ? (a2?.ptr() ?? 0) == 0 : (a2?.ptr() ?? 0) == 0 ? false : a1.isEqual(a2?.ptr() ?? 0);
     }
     
     public static HandleRef getCPtr(SGGeoModelTreeNodeCallback obj) {
