@@ -40,16 +40,14 @@ public class SGGeoAttribute : ISGDispatch {
   /// equal; exactly one zero gives false; otherwise the native isEqual decides.
   /// </summary>
   public static bool operator ==(SGGeoAttribute a1, SGGeoAttribute a2) {
-    ulong number2;
-    ulong number1;      
+    ulong ptr2;
+    ulong ptr1;
 
-    number2 = a2?.ptr() ?? 0;
-    number1 = a1?.ptr() ?? 0;
-    if((number1 == 0) && (number2 == 0)) return true;
-    else if((number1 == 0) || (number2 == 0)) return false;
-    bool b = a1.isEqual(number2); ;
-
-    return b;
+    ptr2 = a2?.ptr() ?? 0;
+    ptr1 = a1?.ptr() ?? 0;
+    if((ptr1 == 0) && (ptr2 == 0)) return true;
+    else if((ptr1 == 0) || (ptr2 == 0)) return false;
+    return a1.isEqual(ptr2);
   }
 
   /// <summary>
@@ -65,7 +63,7 @@ public class SGGeoAttribute : ISGDispatch {
   }
 
 
-public static new long clsID() {
+  public static new long clsID() {
     long ret = dorbevan_3dmodel_wrapperPINVOKE.SGGeoAttribute_clsID();
     return ret;
   }

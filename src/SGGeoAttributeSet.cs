@@ -39,16 +39,14 @@ public class SGGeoAttributeSet : ISGDispatch {
   /// live sets are compared by the native isEqual.
   /// </summary>
   public static bool operator ==(SGGeoAttributeSet a1, SGGeoAttributeSet a2) {
-    ulong number2;
-    ulong number1;      
+    ulong ptr2;
+    ulong ptr1;
 
-    number2 = a2?.ptr() ?? 0;
-    number1 = a1?.ptr() ?? 0;
-    if((number1 == 0) && (number2 == 0)) return true;
-    else if((number1 == 0) || (number2 == 0)) return false;
-    bool b = a1.isEqual(number2); ;
-
-    return b;
+    ptr2 = a2?.ptr() ?? 0;
+    ptr1 = a1?.ptr() ?? 0;
+    if((ptr1 == 0) && (ptr2 == 0)) return true;
+    else if((ptr1 == 0) || (ptr2 == 0)) return false;
+    return a1.isEqual(ptr2);
   }
 
   public static HandleRef getCPtr(SGGeoAttributeSet obj) {
