@@ -41,28 +41,28 @@ public class SGGeoModel : SGGeometry3D {
   /// equals a live model.
   /// </summary>
   public static bool operator==(SGGeoModel a1, SGGeoModel a2) {
-    ulong a = 0;
-    ulong? p = (a2 ? .ptr());
-    if (p == null)
-      a = 0;
+    ulong ptr2 = 0;
+    ulong? p2 = a2?.ptr();
+    if (p2 == null)
+      ptr2 = 0;
     else
-      a = p.Value;
-    ulong c = 0;
-    ulong? pc = (a1 ? .ptr());
-    if (pc == null)
-      c = 0;
+      ptr2 = p2.Value;
+    ulong ptr1 = 0;
+    ulong? p1 = a1?.ptr();
+    if (p1 == null)
+      ptr1 = 0;
     else
-      c = pc.Value;
-    if (c == 0) {
-      if (a == 0) {
+      ptr1 = p1.Value;
+    if (ptr1 == 0) {
+      if (ptr2 == 0) {
         return true;
       }
       return false;
     } else {
-      if (a == 0) {
+      if (ptr2 == 0) {
         return false;
       }
-      return a1.isEqual(a);
+      return a1.isEqual(ptr2);
     }
   }
 
