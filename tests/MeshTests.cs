@@ -45,7 +45,7 @@ public class MeshTests {
     }
     Assert.Null(SGGeoModel.createObject(5));
     Assert.Null(SGGeometry3D.createObject(-1));
-    var geo = SGGeometry3D.createObject(4);
+    var geo = SGGeometry3D.createObject((int)SGGeoMesh.MeshType.Points);
     Assert.Equal(GeometryType.Point, geo.singleGeometryType());
     Assert.Equal(GeometryType.Mesh, geo.geometryType());
 
